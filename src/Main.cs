@@ -1,6 +1,5 @@
 using HarmonyLib;
 using TaleWorlds.CampaignSystem.SandBox.GameComponents.Map;
-using TaleWorlds.Core;
 using TaleWorlds.MountAndBlade;
 
 namespace EasySmith

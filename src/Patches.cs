@@ -11,8 +11,7 @@ namespace EasySmith
         {
             static void Postfix(ref int __result)
             {
-                // Integer division truncates: 35 becomes 1, and any cost below 18 becomes 0.
-                __result = __result / 18;
+                __result = (__result + 17) / 18;
             }
         }
     }
