@@ -1,4 +1,4 @@
-// Plays the game: loads the mod, prints a new part's cost for each count.
+// Plays the game: loads the mod, prints a new part's cost per count.
 using System.Reflection;
 using TaleWorlds.CampaignSystem.SandBox.GameComponents.Map;
 

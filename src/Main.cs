@@ -18,8 +18,9 @@ namespace EasySmith
 
                 new Harmony("SampleModder.EasySmithing.mod").PatchAll();
             }
-            catch
+            catch (System.Exception e)
             {
+                System.Console.Error.WriteLine(e);
             }
         }
     }
