@@ -7,7 +7,7 @@ namespace EasySmith
     internal class Patches
     {
         [HarmonyPatch(typeof(DefaultSmithingModel), nameof(DefaultSmithingModel.ResearchPointsNeedForNewPart))]
-        public class DoSmeltingPatch3
+        public class ResearchCostPatch
         {
             static void Postfix(ref int __result)
             {
